@@ -49,8 +49,8 @@ namespace ChemT
             {
                try
                {
-                  // This branch writes defaults but does not read them back into s, so setFilters
-                  // shows Settings as constructed and SideChainsDefaultList stays empty.
+                  // This branch writes the defaults; the block below reads them back as on later
+                  // starts.
                   FileStream fs = new FileStream(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\ChemT\ChemTSettings.txt", FileMode.Create, FileAccess.Write);
                   StreamWriter sw = new StreamWriter(fs, Encoding.UTF8);
                   sw.WriteLine("ChemT settings v1.0");
@@ -81,7 +81,6 @@ namespace ChemT
                   MessageBox.Show("Read or write error", "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                }
             }
-            else
             {
                StreamReader sr = File.OpenText(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\ChemT\ChemTSettings.txt");
 
@@ -443,7 +442,8 @@ namespace ChemT
          addMolecule.ShowDialog();
 
          // The temp file is rewritten after the dialog closes, with whatever the list holds then.
-         // The count label is not updated here.
+         labelCombinations.Text = listBoxCombinations.Items.Count + " molecules generated";
+
          try
          {
             StreamWriter streamWriter = new StreamWriter(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\ChemT\CombTempFile.smi");

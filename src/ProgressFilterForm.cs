@@ -221,7 +221,7 @@ namespace ChemT
 
                    double MW = System.Convert.ToDouble(MWMol.GetMolWt().ToString());
 
-                   if (MW >= System.Convert.ToDouble(MForm.textBoxFiltersMWMin.Text.Replace('.', ',')) && MW <= System.Convert.ToDouble(MForm.textBoxFiltersMWMax.Text.Replace('.', ',')))
+                   if (MW >= System.Convert.ToDouble(MForm.textBoxFiltersMWMin.Text.Replace(',', '.'), System.Globalization.CultureInfo.InvariantCulture) && MW <= System.Convert.ToDouble(MForm.textBoxFiltersMWMax.Text.Replace(',', '.'), System.Globalization.CultureInfo.InvariantCulture))
                    {
                        conditionMW = true;
                        n++;
@@ -249,7 +249,7 @@ namespace ChemT
 
                    double LogP = System.Convert.ToDouble(logP.Predict(LogPMol).ToString());
 
-                   if (LogP >= System.Convert.ToDouble(MForm.textBoxFiltersLogPMin.Text.Replace('.', ',')) && LogP <= System.Convert.ToDouble(MForm.textBoxFiltersLogPMax.Text.Replace('.', ',')))
+                   if (LogP >= System.Convert.ToDouble(MForm.textBoxFiltersLogPMin.Text.Replace(',', '.'), System.Globalization.CultureInfo.InvariantCulture) && LogP <= System.Convert.ToDouble(MForm.textBoxFiltersLogPMax.Text.Replace(',', '.'), System.Globalization.CultureInfo.InvariantCulture))
                    {
                        conditionLogP = true;
                        n++;
@@ -276,7 +276,7 @@ namespace ChemT
 
                    double HBACounter = System.Convert.ToDouble(HBA.Predict(HBAMol).ToString());
 
-                   if (HBACounter >= System.Convert.ToDouble(MForm.textBoxFiltersHBAMin.Text.Replace('.', ',')) && HBACounter <= System.Convert.ToDouble(MForm.textBoxFiltersHBAMax.Text.Replace('.', ',')))
+                   if (HBACounter >= System.Convert.ToDouble(MForm.textBoxFiltersHBAMin.Text.Replace(',', '.'), System.Globalization.CultureInfo.InvariantCulture) && HBACounter <= System.Convert.ToDouble(MForm.textBoxFiltersHBAMax.Text.Replace(',', '.'), System.Globalization.CultureInfo.InvariantCulture))
                    {
                        conditionHBA = true;
                        n++;
@@ -303,7 +303,7 @@ namespace ChemT
 
                    double HBDCounter = System.Convert.ToDouble(HBD.Predict(HBDMol).ToString());
 
-                   if (HBDCounter >= System.Convert.ToDouble(MForm.textBoxFiltersHBDMin.Text.Replace('.', ',')) && HBDCounter <= System.Convert.ToDouble(MForm.textBoxFiltersHBDMax.Text.Replace('.', ',')))
+                   if (HBDCounter >= System.Convert.ToDouble(MForm.textBoxFiltersHBDMin.Text.Replace(',', '.'), System.Globalization.CultureInfo.InvariantCulture) && HBDCounter <= System.Convert.ToDouble(MForm.textBoxFiltersHBDMax.Text.Replace(',', '.'), System.Globalization.CultureInfo.InvariantCulture))
                    {
                        conditionHBD = true;
                        n++;
