@@ -168,7 +168,8 @@ namespace ChemT
 
       private void webDocumentationToolStripMenuItem_Click(object sender, EventArgs e)
       {
-         System.Diagnostics.Process.Start("http://www.docs.example/chemt");
+         // Mono cannot shell-execute an address, so xdg-open hands it to the desktop's browser.
+         System.Diagnostics.Process.Start("xdg-open", "http://www.docs.example/chemt");
       }
 
       /// <summary>
@@ -404,7 +405,8 @@ namespace ChemT
 
             listBoxCombinations.Items.Clear();
             // Joining a column gives one SMILES. For example, template "C(*)" with chain "Br"
-            // gives "C(Br)".
+            // gives "C(Br)". The list is laid out once at EndUpdate, not after each item.
+            listBoxCombinations.BeginUpdate();
             for (int i = 0; i < all; i++)
             {
                String buffer = "";
@@ -412,6 +414,7 @@ namespace ChemT
                   buffer += fullMatrix[j, i];
                listBoxCombinations.Items.Add(buffer);
             }
+            listBoxCombinations.EndUpdate();
 
             labelCombinations.Text = listBoxCombinations.Items.Count + " molecules generated";
 
