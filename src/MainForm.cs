@@ -353,8 +353,8 @@ namespace ChemT
                tempSCL = new SideChainsList();
                tempSCL = ((SideChainsList)RSideChains[i]);
                // l is how many consecutive columns keep the same chain of this group. A group
-               // whose Counter() is 0 makes all and tempAll 0, and this division throws.
-               int l = tempAll / tempSCL.Counter();
+               // with no chains makes all 0, so there is no column to fill and l is left at 0.
+               int l = tempSCL.Counter() == 0 ? 0 : tempAll / tempSCL.Counter();
                int k = 0;
                int o = 0;
                for (int j = 0; j < all; j++)
@@ -390,12 +390,12 @@ namespace ChemT
                   fullMatrix[k, i] = textBoxTemplateSmile.Text[k].ToString();
 
             // iterator counts the '*' found so far, so the n-th '*' from the left takes row n of
-            // mainMatrix, which is group Rn. This needs RSideChains.Count to match the number of
-            // '*' in the current template text.
+            // mainMatrix, which is group Rn. A '*' typed after Apply has no group and is kept as
+            // it is.
             int iterator = 0;
             for (int i = 0; i < textBoxTemplateSmile.Text.Length; i++)
             {
-               if (textBoxTemplateSmile.Text[i] == '*')
+               if (textBoxTemplateSmile.Text[i] == '*' && iterator < RSideChains.Count)
                {
                   for (int j = 0; j < all; j++)
                      fullMatrix[i, j] = mainMatrix[iterator, j];
@@ -854,7 +854,7 @@ namespace ChemT
                // Indigo is loaded from the lib folder beside the executable.
                Indigo indigo = new Indigo(Path.GetDirectoryName(Application.ExecutablePath) + @"\lib");
                IndigoRenderer indigoRenderer = new IndigoRenderer(indigo);
-               IndigoObject molecule = indigo.loadMolecule(textBoxTemplateSmile.Text);
+               IndigoObject molecule = indigo.loadMolecule(newTextBoxTemplateSMILE);
                // Layout computes 2D coordinates. The render options must be set before
                // renderToBitmap.
                molecule.layout();

@@ -160,13 +160,13 @@ namespace ChemT
                     // Overwrites the temp file with one survivor per line, stripping newlines so
                     // an item cannot split across lines. This path then becomes the library input
                     // file.
-                    sw = new StreamWriter(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "\\ChemT\\CombTempFile.smi");
-
-                    for (int i = 0; i < MForm.listBoxCombinations.Items.Count; i++)
+                    using (sw = new StreamWriter(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "\\ChemT\\CombTempFile.smi"))
                     {
-                        sw.WriteLine((MForm.listBoxCombinations.Items[i].ToString()).Replace("\n", ""));
+                        for (int i = 0; i < MForm.listBoxCombinations.Items.Count; i++)
+                        {
+                            sw.WriteLine((MForm.listBoxCombinations.Items[i].ToString()).Replace("\n", ""));
+                        }
                     }
-                    sw.Close();
                     MForm.textBoxLibraryGenInFile.Text = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "\\ChemT\\CombTempFile.smi";
                 }
                 catch

@@ -117,30 +117,30 @@ namespace ChemT
                 // ApplicationData must already exist, otherwise the exception lands in the catch
                 // below.
                 FileStream fs = new FileStream(System.Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "\\ChemT\\ChemTSettings.txt", System.IO.FileMode.Create, System.IO.FileAccess.Write);
-                StreamWriter sw = new StreamWriter(fs, System.Text.Encoding.UTF8);
-                // Layout: header, separator, the eight bounds as min then max for MW, LogP, HBA
-                // and HBD, separator, then one functional group per line.
-                sw.WriteLine("ChemT settings v1.0");
-                sw.WriteLine("----------");
-                sw.WriteLine(MForm.s.MWMin);
-                sw.WriteLine(MForm.s.MWMax);
-                sw.WriteLine(MForm.s.LogPMin);
-                sw.WriteLine(MForm.s.LogPMax);
-                sw.WriteLine(MForm.s.HBAMin);
-                sw.WriteLine(MForm.s.HBAMax);
-                sw.WriteLine(MForm.s.HBDMin);
-                sw.WriteLine(MForm.s.HBDMax);
-
-                sw.WriteLine("----------");
-                
-                if (textBoxDefaultSideChains.Text == "") textBoxDefaultSideChains.Text = "\r\n";
-                for (int i = 0; i < MForm.SideChainsDefaultList.Count; i++)
+                using (StreamWriter sw = new StreamWriter(fs, System.Text.Encoding.UTF8))
                 {
-                    sw.WriteLine((string)MForm.SideChainsDefaultList[i]);
-                }
+                    // Layout: header, separator, the eight bounds as min then max for MW, LogP, HBA
+                    // and HBD, separator, then one functional group per line.
+                    sw.WriteLine("ChemT settings v1.0");
+                    sw.WriteLine("----------");
+                    sw.WriteLine(MForm.s.MWMin);
+                    sw.WriteLine(MForm.s.MWMax);
+                    sw.WriteLine(MForm.s.LogPMin);
+                    sw.WriteLine(MForm.s.LogPMax);
+                    sw.WriteLine(MForm.s.HBAMin);
+                    sw.WriteLine(MForm.s.HBAMax);
+                    sw.WriteLine(MForm.s.HBDMin);
+                    sw.WriteLine(MForm.s.HBDMax);
+
+                    sw.WriteLine("----------");
                 
-                // Close flushes the buffered text and closes the underlying stream.
-                sw.Close();
+                    if (textBoxDefaultSideChains.Text == "") textBoxDefaultSideChains.Text = "\r\n";
+                    for (int i = 0; i < MForm.SideChainsDefaultList.Count; i++)
+                    {
+                        sw.WriteLine((string)MForm.SideChainsDefaultList[i]);
+                    }
+                
+                }
             }
             catch
             {

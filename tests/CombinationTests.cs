@@ -68,6 +68,20 @@ namespace ChemT.Tests
          Assert.Equal("30 molecules generated", form.labelCombinations.Text);
          Assert.Equal(UI.ChemTFile("CombTempFile.smi"), form.textBoxLibraryGenInFile.Text.Replace('\\', '/'));
          Assert.Equal(Items(form), File.ReadAllLines(UI.ChemTFile("CombTempFile.smi")));
+
+         // A '*' typed after Apply has no group and stays as it is.
+         UI.Get<TextBox>(form, "textBoxTemplateSmile").Text = "C(*)N(*)O(*)";
+         UI.Click(form, "buttonSideChainsGenComb");
+         Assert.Equal("C(Br)N(c1Ncccc1)O(*)", Items(form).First());
+
+         // An R with no groups gives no combinations.
+         File.WriteAllLines(UI.ChemTFile("ChemTSettings.txt"), new[] { "ChemT settings v1.0", "----------", "160", "500", "-0.4", "5.6", "0", "10", "0", "5", "----------" });
+         form = UI.Restart();
+         UI.Get<TextBox>(form, "textBoxTemplateSmile").Text = "C(*)N(*)";
+         UI.Click(form, "buttonTemplateApply");
+         UI.Get<TextBox>(form, "textBoxSideChains").Text = "Br";
+         UI.Click(form, "buttonSideChainsGenComb");
+         Assert.Equal("0 molecules generated", form.labelCombinations.Text);
       }
 
       [Fact]
