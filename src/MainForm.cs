@@ -298,15 +298,14 @@ namespace ChemT
          comboBoxSideChainsAntIndex = comboBoxSideChains.SelectedIndex;
          textBoxSideChains.Text = "";
 
-         SideChainsList auxSideChainsList = new SideChainsList();
-         auxSideChainsList = ((SideChainsList)(RSideChains[comboBoxSideChains.SelectedIndex]));
+         SideChainsList auxSideChainsList = (SideChainsList)RSideChains[comboBoxSideChains.SelectedIndex];
          // Entries are joined with "\r\n" and have no trailing break, so Lines returns the same
          // entries.
          for (int i = 0; i < auxSideChainsList.Counter(); i++)
             if (i == (auxSideChainsList.Counter() - 1))
-               textBoxSideChains.Text += ((String)(auxSideChainsList.GetSideChain(i))).ToString();
+               textBoxSideChains.Text += auxSideChainsList.GetSideChain(i);
             else
-               textBoxSideChains.Text += ((String)(auxSideChainsList.GetSideChain(i))).ToString() + "\r\n";
+               textBoxSideChains.Text += auxSideChainsList.GetSideChain(i) + "\r\n";
       }
 
       private void buttonSideChainsGenComb_Click(object sender, EventArgs e)
@@ -331,8 +330,7 @@ namespace ChemT
             SideChainsList tempSCL1;
             for (int i = 0; i < RSideChains.Count; i++)
             {
-               tempSCL1 = new SideChainsList();
-               tempSCL1 = ((SideChainsList)RSideChains[i]);
+               tempSCL1 = (SideChainsList)RSideChains[i];
                a.Add(tempSCL1.Counter());
             }
 
@@ -350,8 +348,7 @@ namespace ChemT
             // j then holds one full pick per R group.
             for (int i = 0; i < RSideChains.Count; i++)
             {
-               tempSCL = new SideChainsList();
-               tempSCL = ((SideChainsList)RSideChains[i]);
+               tempSCL = (SideChainsList)RSideChains[i];
                // l is how many consecutive columns keep the same chain of this group. A group
                // with no chains makes all 0, so there is no column to fill and l is left at 0.
                int l = tempSCL.Counter() == 0 ? 0 : tempAll / tempSCL.Counter();
@@ -811,7 +808,7 @@ namespace ChemT
                {
                   StreamWriter streamWriter = new StreamWriter(saveFileDialogSideChains.FileName);
                   for (int i = 0; i < textBoxSideChains.Lines.Length; i++)
-                     streamWriter.WriteLine(textBoxSideChains.Lines[i].ToString());
+                     streamWriter.WriteLine(textBoxSideChains.Lines[i]);
                   streamWriter.Close();
                }
                catch
@@ -843,7 +840,7 @@ namespace ChemT
                   if (buffer == "*")
                   {
                      newTextBoxTemplateSMILE1.RemoveAt(i);
-                     String ap = "[*" + (iterator).ToString() + "]";
+                     String ap = "[*" + iterator.ToString() + "]";
                      newTextBoxTemplateSMILE1.Insert(i, ap);
                      iterator++;
                   }

@@ -164,7 +164,7 @@ namespace ChemT
                     {
                         for (int i = 0; i < MForm.listBoxCombinations.Items.Count; i++)
                         {
-                            sw.WriteLine((MForm.listBoxCombinations.Items[i].ToString()).Replace("\n", ""));
+                            sw.WriteLine(MForm.listBoxCombinations.Items[i].ToString().Replace("\n", ""));
                         }
                     }
                     MForm.textBoxLibraryGenInFile.Text = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "\\ChemT\\CombTempFile.smi";
@@ -219,7 +219,7 @@ namespace ChemT
 
                    MWConv.ReadString(MWMol, iL[index].ToString());
 
-                   double MW = System.Convert.ToDouble(MWMol.GetMolWt().ToString());
+                   double MW = MWMol.GetMolWt();
 
                    if (MW >= System.Convert.ToDouble(MForm.textBoxFiltersMWMin.Text.Replace(',', '.'), System.Globalization.CultureInfo.InvariantCulture) && MW <= System.Convert.ToDouble(MForm.textBoxFiltersMWMax.Text.Replace(',', '.'), System.Globalization.CultureInfo.InvariantCulture))
                    {
@@ -247,7 +247,7 @@ namespace ChemT
 
                    OBDescriptor logP = OBDescriptor.FindType("LogP");
 
-                   double LogP = System.Convert.ToDouble(logP.Predict(LogPMol).ToString());
+                   double LogP = logP.Predict(LogPMol);
 
                    if (LogP >= System.Convert.ToDouble(MForm.textBoxFiltersLogPMin.Text.Replace(',', '.'), System.Globalization.CultureInfo.InvariantCulture) && LogP <= System.Convert.ToDouble(MForm.textBoxFiltersLogPMax.Text.Replace(',', '.'), System.Globalization.CultureInfo.InvariantCulture))
                    {
@@ -274,7 +274,7 @@ namespace ChemT
 
                    OBDescriptor HBA = OBDescriptor.FindType("HBA1");
 
-                   double HBACounter = System.Convert.ToDouble(HBA.Predict(HBAMol).ToString());
+                   double HBACounter = HBA.Predict(HBAMol);
 
                    if (HBACounter >= System.Convert.ToDouble(MForm.textBoxFiltersHBAMin.Text.Replace(',', '.'), System.Globalization.CultureInfo.InvariantCulture) && HBACounter <= System.Convert.ToDouble(MForm.textBoxFiltersHBAMax.Text.Replace(',', '.'), System.Globalization.CultureInfo.InvariantCulture))
                    {
@@ -301,7 +301,7 @@ namespace ChemT
 
                    OBDescriptor HBD = OBDescriptor.FindType("HBD");
 
-                   double HBDCounter = System.Convert.ToDouble(HBD.Predict(HBDMol).ToString());
+                   double HBDCounter = HBD.Predict(HBDMol);
 
                    if (HBDCounter >= System.Convert.ToDouble(MForm.textBoxFiltersHBDMin.Text.Replace(',', '.'), System.Globalization.CultureInfo.InvariantCulture) && HBDCounter <= System.Convert.ToDouble(MForm.textBoxFiltersHBDMax.Text.Replace(',', '.'), System.Globalization.CultureInfo.InvariantCulture))
                    {

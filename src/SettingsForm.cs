@@ -101,9 +101,6 @@ namespace ChemT
 
             MForm.SideChainsDefaultList.Clear();
 
-            
-            MForm.SideChainsDefaultList.Clear();
-
             // Each line of the box becomes one entry in the order shown, blank lines included.
             for (int i = 0; i < textBoxDefaultSideChains.Lines.Length; i++)
             {
