@@ -262,10 +262,10 @@ namespace ChemT
             for (int i = 0; i < size; i++)
             {
                comboBoxSideChains.Items.Add("R" + (i + 1));
-               SideChainsList tempSideChanis = new SideChainsList();
+               SideChainsList tempSideChains = new SideChainsList();
                for (int j = 0; j < SideChainsDefaultList.Count; j++)
-                  tempSideChanis.AddSideChain(SideChainsDefaultList[j].ToString());
-               RSideChains.Add(tempSideChanis);
+                  tempSideChains.AddSideChain(SideChainsDefaultList[j].ToString());
+               RSideChains.Add(tempSideChains);
             }
 
             if (size != 0)
@@ -830,24 +830,24 @@ namespace ChemT
             try
             {
                String newTextBoxTemplateSMILE = textBoxTemplateSmile.Text;
-               ArrayList newTextBoxTemplateSMILE1 = new ArrayList();
+               ArrayList newTextBoxTemplateSMILEParts = new ArrayList();
                for (int i = 0; i < newTextBoxTemplateSMILE.Length; i++)
-                  newTextBoxTemplateSMILE1.Add(newTextBoxTemplateSMILE[i].ToString());
+                  newTextBoxTemplateSMILEParts.Add(newTextBoxTemplateSMILE[i].ToString());
                int iterator = 1;
-               for (int i = 0; i < newTextBoxTemplateSMILE1.Count; i++)
+               for (int i = 0; i < newTextBoxTemplateSMILEParts.Count; i++)
                {
-                  String buffer = (String)newTextBoxTemplateSMILE1[i];
+                  String buffer = (String)newTextBoxTemplateSMILEParts[i];
                   if (buffer == "*")
                   {
-                     newTextBoxTemplateSMILE1.RemoveAt(i);
+                     newTextBoxTemplateSMILEParts.RemoveAt(i);
                      String ap = "[*" + iterator.ToString() + "]";
-                     newTextBoxTemplateSMILE1.Insert(i, ap);
+                     newTextBoxTemplateSMILEParts.Insert(i, ap);
                      iterator++;
                   }
                }
                newTextBoxTemplateSMILE = "";
-               for (int i = 0; i < newTextBoxTemplateSMILE1.Count; i++)
-                  newTextBoxTemplateSMILE += (String)newTextBoxTemplateSMILE1[i];
+               for (int i = 0; i < newTextBoxTemplateSMILEParts.Count; i++)
+                  newTextBoxTemplateSMILE += (String)newTextBoxTemplateSMILEParts[i];
                // Indigo is loaded from the lib folder beside the executable.
                Indigo indigo = new Indigo(Path.GetDirectoryName(Application.ExecutablePath) + @"\lib");
                IndigoRenderer indigoRenderer = new IndigoRenderer(indigo);
